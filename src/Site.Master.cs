@@ -1,0 +1,19 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Lanvenex
+{
+    public partial class SiteMaster : MasterPage
+    {
+        public SiteMaster()
+        {
+            Load += Page_Load;
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

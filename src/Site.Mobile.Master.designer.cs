@@ -1,0 +1,17 @@
+namespace Lanvenex
+{
+    public partial class Site_Mobile
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder HeadContent;
+
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder FeaturedContent;
+
+        protected global::System.Web.UI.WebControls.ContentPlaceHolder MainContent;
+
+        protected global::System.Web.UI.UserControl ViewSwitcher1;
+    }
+}
