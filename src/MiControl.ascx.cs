@@ -42,12 +42,12 @@ namespace Lanvenex
 
         private void MostrarTextoInicial()
         {
-            Interaction.MsgBox(txt);
+            Page.ClientScript.RegisterStartupScript(GetType(), "MostrarTextoInicial", "alert(" + HttpUtility.JavaScriptStringEncode(txt, true) + ");", true);
         }
 
         private void MostrarTextoCarga()
         {
-            Interaction.MsgBox(txt);
+            Page.ClientScript.RegisterStartupScript(GetType(), "MostrarTextoCarga", "alert(" + HttpUtility.JavaScriptStringEncode(txt, true) + ");", true);
         }
 
         public MiControl()

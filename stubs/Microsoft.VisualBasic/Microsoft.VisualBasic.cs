@@ -2,22 +2,12 @@
 // (its Microsoft.VisualBasic.dll is a reference assembly only). Holds just the members that Lanvenex calls.
 using System;
 using System.Threading;
-using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic
 {
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class HideModuleNameAttribute : Attribute
     {
-    }
-
-    public static class Interaction
-    {
-        // Shows the prompt in a modal message box on the server's display (DISPLAY) and waits until it is closed.
-        public static void MsgBox(object Prompt)
-        {
-            MessageBox.Show(Convert.ToString(Prompt));
-        }
     }
 }
 
